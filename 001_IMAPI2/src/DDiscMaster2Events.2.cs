@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace IMAPI2;
+
+/// <summary>
+/// Source interface for recorder arrival and removal events. A sink registered through
+/// IConnectionPoint.Advise receives these calls, so the method order and signatures must stay as
+/// declared.
+/// </summary>
+[Guid("27354131-7F64-5B0F-8F00-5D77AFBE261E")]
+[ComImport]
+[TypeLibType(4480)]
+public interface DDiscMaster2Events
+{
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	void NotifyDeviceAdded([In][MarshalAs(UnmanagedType.IDispatch)] object @object, [In][MarshalAs(UnmanagedType.BStr)] string uniqueId);
+
+	/// <summary>
+	/// Called with the same kind of arguments as NotifyDeviceAdded when a recorder goes away.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	void NotifyDeviceRemoved([In][MarshalAs(UnmanagedType.IDispatch)] object @object, [In][MarshalAs(UnmanagedType.BStr)] string uniqueId);
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace IMAPI2;
+
+[Guid("27354153-9F64-5B0F-8F00-5D77AFBE261E")]
+[ComImport]
+[TypeLibType(4288)]
+public interface IDiscFormat2Data : IDiscFormat2
+{
+	/// <summary>
+	/// This redeclares the base member. A derived interop interface must list inherited members
+	/// first, in the same order.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[DispId(2048)]
+	new bool IsRecorderSupported([In][MarshalAs(UnmanagedType.Interface)] MsftDiscRecorder2 Recorder);
+
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[DispId(2049)]
+	new bool IsCurrentMediaSupported([In][MarshalAs(UnmanagedType.Interface)] MsftDiscRecorder2 Recorder);
+
+	/// <summary>
+	/// Data is pulled from the IStream during the write. Progress arrives through
+	/// DWriteEngine2Events.Update.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[DispId(512)]
+	void Write([In][MarshalAs(UnmanagedType.Interface)] IStream data);
+
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[DispId(513)]
+	void CancelWrite();
+
+	/// <summary>
+	/// The speed is given in sectors per second. The flag asks for pure CAV rotation.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[DispId(514)]
+	void SetWriteSpeed([In] int RequestedSectorsPerSecond, [In] bool RotationTypeIsPureCAV);
+}

@@ -1,0 +1,111 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace IMAPI2;
+
+/// <summary>
+/// Progress arguments for track-at-once writes. They add CurrentTrackNumber.
+/// </summary>
+[Guid("27354140-7F64-5B0F-8F00-5D77AFBE261E")]
+[TypeLibType(4288)]
+[ComImport]
+public interface IDiscFormat2TrackAtOnceEventArgs : IWriteEngine2EventArgs
+{
+	[DispId(256)]
+	new int StartLba
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(256)]
+		get;
+	}
+
+	[DispId(257)]
+	new int SectorCount
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(257)]
+		get;
+	}
+
+	[DispId(258)]
+	new int LastReadLba
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(258)]
+		get;
+	}
+
+	[DispId(259)]
+	new int LastWrittenLba
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(259)]
+		get;
+	}
+
+	[DispId(262)]
+	new int TotalSystemBuffer
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(262)]
+		get;
+	}
+
+	[DispId(263)]
+	new int UsedSystemBuffer
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(263)]
+		get;
+	}
+
+	[DispId(264)]
+	new int FreeSystemBuffer
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(264)]
+		get;
+	}
+
+	/// <summary>
+	/// This member is not inherited, so it has no new modifier.
+	/// </summary>
+	[DispId(768)]
+	int CurrentTrackNumber
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(768)]
+		get;
+	}
+
+	/// <summary>
+	/// Uses the track-at-once write action enum.
+	/// </summary>
+	[DispId(769)]
+	[ComAliasName("IMAPI2.IMAPI_FORMAT2_TAO_WRITE_ACTION")]
+	new IMAPI_FORMAT2_TAO_WRITE_ACTION CurrentAction
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(769)]
+		[return: ComAliasName("IMAPI2.IMAPI_FORMAT2_TAO_WRITE_ACTION")]
+		get;
+	}
+
+	[DispId(770)]
+	new int ElapsedTime
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(770)]
+		get;
+	}
+
+	[DispId(771)]
+	new int RemainingTime
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(771)]
+		get;
+	}
+
+}
