@@ -144,6 +144,8 @@ namespace IMAPI2FS {
         
         [MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FindConnectionPoint([In()] ref Guid riid, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out IConnectionPoint ppCP);
+        
+        public virtual extern event DFileSystemImageEvents_UpdateEventHandler Update;
     }
     
     /// <summary>

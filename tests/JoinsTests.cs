@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using Xunit;
+
+namespace Interop.Tests
+{
+    /// <summary>
+    /// Only Windows' COM service runs the [ComImport] classes, so what can fail here is how they
+    /// are joined to their interfaces.
+    /// </summary>
+    public class JoinsTests
+    {
+        public static IEnumerable<object[]> Assemblies()
+        {
+            yield return new object[] { typeof(IMAPI2FS.MsftFileSystemImageClass).Assembly };
+        }
+
+        [Theory]
+        [MemberData(nameof(Assemblies))]
+        public void EveryPublicMethodOfAComClassIsReachedThroughAnInterface(Assembly assembly)
+        {
+            var unreached = new List<string>();
+            foreach (Type comClass in assembly.GetTypes().Where(t => t.IsClass && t.IsImport))
+            {
+                var reached = new HashSet<MethodInfo>(comClass.GetInterfaces().SelectMany(i => comClass.GetInterfaceMap(i).TargetMethods));
+                unreached.AddRange(comClass.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                    .Where(method => !reached.Contains(method))
+                    .Select(method => comClass.Name + "." + method.Name));
+            }
+            Assert.Empty(unreached);
+        }
+
+        [Theory]
+        [MemberData(nameof(Assemblies))]
+        public void EveryCoClassInterfaceIsImplementedByItsClass(Assembly assembly)
+        {
+            var coClassInterfaces = assembly.GetTypes().Where(t => t.IsInterface && t.IsDefined(typeof(CoClassAttribute), false)).ToList();
+            Assert.NotEmpty(coClassInterfaces);
+            var wrong = coClassInterfaces
+                .Where(i => !i.IsAssignableFrom(((CoClassAttribute)i.GetCustomAttributes(typeof(CoClassAttribute), false)[0]).CoClass))
+                .Select(i => i.Name);
+            Assert.Empty(wrong);
+        }
+    }
+}
