@@ -16,6 +16,7 @@ namespace Interop.Tests
         public static IEnumerable<object[]> Assemblies()
         {
             yield return new object[] { typeof(IMAPI2FS.MsftFileSystemImageClass).Assembly };
+            yield return new object[] { typeof(IMAPI2.MsftDiscMaster2Class).Assembly };
         }
 
         [Theory]

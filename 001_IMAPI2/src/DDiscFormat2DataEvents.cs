@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
+using ComTypes = System.Runtime.InteropServices.ComTypes;
 
 namespace IMAPI2;
 
@@ -31,7 +32,7 @@ public sealed class DDiscFormat2DataEvents_SinkHelper : DDiscFormat2DataEvents
 }
 internal sealed partial class DDiscFormat2DataEvents_EventProvider : DDiscFormat2DataEvents_Event, IDisposable
 {
-	private IConnectionPointContainer m_ConnectionPointContainer;
+	private ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 
 	/// <summary>
 	/// Holds one sink per subscription, in subscription order. It is null until the first add and
@@ -39,11 +40,11 @@ internal sealed partial class DDiscFormat2DataEvents_EventProvider : DDiscFormat
 	/// </summary>
 	private ArrayList m_aEventSinkHelpers;
 
-	private IConnectionPoint m_ConnectionPoint;
+	private ComTypes.IConnectionPoint m_ConnectionPoint;
 
 	private void Init()
 	{
-		IConnectionPoint connectionPoint = null;
+		ComTypes.IConnectionPoint connectionPoint = null;
 		Guid iid = default(Guid);
 		byte[] iidBytes = new byte[16];
 		iidBytes[0] = 60;
@@ -144,7 +145,7 @@ internal sealed partial class DDiscFormat2DataEvents_EventProvider : DDiscFormat
 	{
 		// Throws InvalidCastException when the object does not implement
 		// IConnectionPointContainer.
-		m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)container;
 	}
 
 	public void Dispose()

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
+using ComTypes = System.Runtime.InteropServices.ComTypes;
 
 namespace IMAPI2;
 
@@ -35,11 +36,11 @@ public sealed class DDiscFormat2EraseEvents_SinkHelper : DDiscFormat2EraseEvents
 }
 internal sealed partial class DDiscFormat2EraseEvents_EventProvider : DDiscFormat2EraseEvents_Event, IDisposable
 {
-	private IConnectionPointContainer m_ConnectionPointContainer;
+	private ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 
 	private ArrayList m_aEventSinkHelpers;
 
-	private IConnectionPoint m_ConnectionPoint;
+	private ComTypes.IConnectionPoint m_ConnectionPoint;
 
 	/// <summary>
 	/// Runs on the first add and again after the last remove, each time looking the connection
@@ -47,7 +48,7 @@ internal sealed partial class DDiscFormat2EraseEvents_EventProvider : DDiscForma
 	/// </summary>
 	private void Init()
 	{
-		IConnectionPoint connectionPoint = null;
+		ComTypes.IConnectionPoint connectionPoint = null;
 		Guid iid = default(Guid);
 		byte[] iidBytes = new byte[16];
 		iidBytes[0] = 58;
@@ -141,7 +142,7 @@ internal sealed partial class DDiscFormat2EraseEvents_EventProvider : DDiscForma
 
 	public DDiscFormat2EraseEvents_EventProvider(object container)
 	{
-		m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)container;
 	}
 
 	public void Dispose()

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
+using ComTypes = System.Runtime.InteropServices.ComTypes;
 
 namespace IMAPI2;
 
@@ -34,15 +35,15 @@ public sealed class DDiscFormat2RawCDEvents_SinkHelper : DDiscFormat2RawCDEvents
 }
 internal sealed partial class DDiscFormat2RawCDEvents_EventProvider : DDiscFormat2RawCDEvents_Event, IDisposable
 {
-	private IConnectionPointContainer m_ConnectionPointContainer;
+	private ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 
 	private ArrayList m_aEventSinkHelpers;
 
-	private IConnectionPoint m_ConnectionPoint;
+	private ComTypes.IConnectionPoint m_ConnectionPoint;
 
 	private void Init()
 	{
-		IConnectionPoint connectionPoint = null;
+		ComTypes.IConnectionPoint connectionPoint = null;
 		Guid iid = default(Guid);
 		byte[] iidBytes = new byte[16];
 		iidBytes[0] = 66;
@@ -137,7 +138,7 @@ internal sealed partial class DDiscFormat2RawCDEvents_EventProvider : DDiscForma
 
 	public DDiscFormat2RawCDEvents_EventProvider(object container)
 	{
-		m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)container;
 	}
 
 	/// <summary>

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
+using ComTypes = System.Runtime.InteropServices.ComTypes;
 
 namespace IMAPI2;
 
@@ -38,15 +39,15 @@ public sealed class DDiscFormat2TrackAtOnceEvents_SinkHelper : DDiscFormat2Track
 }
 internal sealed partial class DDiscFormat2TrackAtOnceEvents_EventProvider : DDiscFormat2TrackAtOnceEvents_Event, IDisposable
 {
-	private IConnectionPointContainer m_ConnectionPointContainer;
+	private ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 
 	private ArrayList m_aEventSinkHelpers;
 
-	private IConnectionPoint m_ConnectionPoint;
+	private ComTypes.IConnectionPoint m_ConnectionPoint;
 
 	private void Init()
 	{
-		IConnectionPoint connectionPoint = null;
+		ComTypes.IConnectionPoint connectionPoint = null;
 		Guid iid = default(Guid);
 		byte[] iidBytes = new byte[16];
 		iidBytes[0] = 63;
@@ -144,7 +145,7 @@ internal sealed partial class DDiscFormat2TrackAtOnceEvents_EventProvider : DDis
 
 	public DDiscFormat2TrackAtOnceEvents_EventProvider(object container)
 	{
-		m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)container;
 	}
 
 	public void Dispose()

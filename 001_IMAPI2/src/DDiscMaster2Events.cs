@@ -3,6 +3,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
+using ComTypes = System.Runtime.InteropServices.ComTypes;
 
 namespace IMAPI2;
 
@@ -45,18 +46,18 @@ public sealed class DDiscMaster2Events_SinkHelper : DDiscMaster2Events
 }
 internal sealed partial class DDiscMaster2Events_EventProvider : DDiscMaster2Events_Event, IDisposable
 {
-	private IConnectionPointContainer m_ConnectionPointContainer;
+	private ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 
 	private ArrayList m_aEventSinkHelpers;
 
-	private IConnectionPoint m_ConnectionPoint;
+	private ComTypes.IConnectionPoint m_ConnectionPoint;
 
 	/// <summary>
 	/// Both events share this one connection point, found here on the first add of either event.
 	/// </summary>
 	private void Init()
 	{
-		IConnectionPoint connectionPoint = null;
+		ComTypes.IConnectionPoint connectionPoint = null;
 		Guid iid = default(Guid);
 		byte[] iidBytes = new byte[16];
 		iidBytes[0] = 49;
@@ -216,7 +217,7 @@ internal sealed partial class DDiscMaster2Events_EventProvider : DDiscMaster2Eve
 
 	public DDiscMaster2Events_EventProvider(object container)
 	{
-		m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)container;
 	}
 
 	public void Dispose()

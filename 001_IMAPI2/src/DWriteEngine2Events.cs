@@ -3,6 +3,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
+using ComTypes = System.Runtime.InteropServices.ComTypes;
 
 namespace IMAPI2;
 
@@ -38,11 +39,11 @@ public sealed class DWriteEngine2Events_SinkHelper : DWriteEngine2Events
 }
 internal sealed partial class DWriteEngine2Events_EventProvider : DWriteEngine2Events_Event, IDisposable
 {
-	private IConnectionPointContainer m_ConnectionPointContainer;
+	private ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 
 	private ArrayList m_aEventSinkHelpers;
 
-	private IConnectionPoint m_ConnectionPoint;
+	private ComTypes.IConnectionPoint m_ConnectionPoint;
 
 	/// <summary>
 	/// Runs on the first subscription and again after the last one is removed, because removal
@@ -50,7 +51,7 @@ internal sealed partial class DWriteEngine2Events_EventProvider : DWriteEngine2E
 	/// </summary>
 	private void Init()
 	{
-		IConnectionPoint connectionPoint = null;
+		ComTypes.IConnectionPoint connectionPoint = null;
 		Guid iid = default(Guid);
 		// These bytes form the interface id whose connection point is looked up. Changing any byte
 		// looks up a different connection point.
@@ -140,7 +141,7 @@ internal sealed partial class DWriteEngine2Events_EventProvider : DWriteEngine2E
 
 	public DWriteEngine2Events_EventProvider(object container)
 	{
-		m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)container;
 	}
 
 	/// <summary>

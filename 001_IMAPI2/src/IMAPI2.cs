@@ -54,6 +54,8 @@ namespace IMAPI2 {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FindConnectionPoint([In()] ref Guid riid, [MarshalAs(UnmanagedType.Interface)] out IConnectionPoint ppCP);
+        
+        public virtual extern event DDiscFormat2DataEvents_UpdateEventHandler Update;
     }
 
     [Guid("2735412B-7F64-5B0F-8F00-5D77AFBE261E")]
@@ -80,6 +82,8 @@ namespace IMAPI2 {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FindConnectionPoint([In()] ref Guid riid, [MarshalAs(UnmanagedType.Interface)] out IConnectionPoint ppCP);
+        
+        public virtual extern event DDiscFormat2EraseEvents_UpdateEventHandler Update;
     }
 
     [Guid("27354128-7F64-5B0F-8F00-5D77AFBE261E")]
@@ -134,6 +138,8 @@ namespace IMAPI2 {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FindConnectionPoint([In()] ref Guid riid, [MarshalAs(UnmanagedType.Interface)] out IConnectionPoint ppCP);
+        
+        public virtual extern event DDiscFormat2RawCDEvents_UpdateEventHandler Update;
     }
 
     [Guid("27354129-7F64-5B0F-8F00-5D77AFBE261E")]
@@ -184,6 +190,8 @@ namespace IMAPI2 {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FindConnectionPoint([In()] ref Guid riid, [MarshalAs(UnmanagedType.Interface)] out IConnectionPoint ppCP);
+        
+        public virtual extern event DDiscFormat2TrackAtOnceEvents_UpdateEventHandler Update;
     }
 
     /// <summary>

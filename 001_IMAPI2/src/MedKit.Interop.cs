@@ -38,6 +38,10 @@ namespace IMAPI2 {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FindConnectionPoint([System.Runtime.InteropServices.In()] ref System.Guid riid, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out IConnectionPoint ppCP);
+        
+        public virtual extern event DDiscMaster2Events_NotifyDeviceAddedEventHandler NotifyDeviceAdded;
+        
+        public virtual extern event DDiscMaster2Events_NotifyDeviceRemovedEventHandler NotifyDeviceRemoved;
     }
 }
 namespace IMAPI2 {

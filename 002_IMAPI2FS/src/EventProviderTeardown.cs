@@ -7,7 +7,8 @@ using ComTypes = System.Runtime.InteropServices.ComTypes;
 namespace IMAPI2FS
 {
     /// <summary>
-    /// The teardown that every event provider's Dispose runs through its Finalize.
+    /// The teardown that every event provider's Dispose runs through its Finalize, here and in
+    /// Interop.IMAPI2.
     /// </summary>
     internal static class EventProviderTeardown
     {

@@ -1,0 +1,12 @@
+namespace IMAPI2;
+
+/// <summary>
+/// The step a raw CD write is in, as IDiscFormat2RawCDEventArgs.CurrentAction reports it.
+/// </summary>
+public enum IMAPI_FORMAT2_RAW_CD_WRITE_ACTION
+{
+	IMAPI_FORMAT2_RAW_CD_WRITE_ACTION_UNKNOWN = 0,
+	IMAPI_FORMAT2_RAW_CD_WRITE_ACTION_PREPARING = 1,
+	IMAPI_FORMAT2_RAW_CD_WRITE_ACTION_WRITING = 2,
+	IMAPI_FORMAT2_RAW_CD_WRITE_ACTION_FINISHING = 3
+}

@@ -1,0 +1,14 @@
+namespace IMAPI2;
+
+/// <summary>
+/// The step a track-at-once write is in, as IDiscFormat2TrackAtOnceEventArgs.CurrentAction
+/// reports it.
+/// </summary>
+public enum IMAPI_FORMAT2_TAO_WRITE_ACTION
+{
+	IMAPI_FORMAT2_TAO_WRITE_ACTION_UNKNOWN = 0,
+	IMAPI_FORMAT2_TAO_WRITE_ACTION_PREPARING = 1,
+	IMAPI_FORMAT2_TAO_WRITE_ACTION_WRITING = 2,
+	IMAPI_FORMAT2_TAO_WRITE_ACTION_FINISHING = 3,
+	IMAPI_FORMAT2_TAO_WRITE_ACTION_VERIFYING = 4
+}

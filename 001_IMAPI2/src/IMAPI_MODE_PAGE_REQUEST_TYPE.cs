@@ -1,0 +1,12 @@
+namespace IMAPI2;
+
+/// <summary>
+/// Which values of a mode page GetModePage returns and SetModePage writes.
+/// </summary>
+public enum IMAPI_MODE_PAGE_REQUEST_TYPE
+{
+	IMAPI_MODE_PAGE_REQUEST_TYPE_CURRENT_VALUES = 0,
+	IMAPI_MODE_PAGE_REQUEST_TYPE_CHANGEABLE_VALUES = 1,
+	IMAPI_MODE_PAGE_REQUEST_TYPE_DEFAULT_VALUES = 2,
+	IMAPI_MODE_PAGE_REQUEST_TYPE_SAVED_VALUES = 3
+}
