@@ -45,5 +45,23 @@ namespace Interop.Tests
                 .Select(i => i.Name);
             Assert.Empty(wrong);
         }
+
+        /// <summary>
+        /// A COM method is called through its vtable slot, so two declarations of one interface id,
+        /// or a member a derived interface redeclares, must give it the same slot.
+        /// </summary>
+        [Fact]
+        public void EveryComMethodHasTheSameVtableSlotWhereverItIsDeclared()
+        {
+            var interfaces = Assemblies().SelectMany(a => ((Assembly)a[0]).GetTypes()).Where(t => t.IsInterface && t.IsImport).ToList();
+            var moved = from a in interfaces
+                        from b in interfaces
+                        where a != b && (a.GUID == b.GUID || b.IsAssignableFrom(a))
+                        from inA in a.GetMethods()
+                        from inB in b.GetMethods()
+                        where inA.Name == inB.Name && Marshal.GetComSlotForMethodInfo(inA) != Marshal.GetComSlotForMethodInfo(inB)
+                        select a.FullName + "." + inA.Name + " ~ " + b.FullName;
+            Assert.Empty(moved);
+        }
     }
 }

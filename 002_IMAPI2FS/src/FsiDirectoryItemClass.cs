@@ -14,7 +14,7 @@ namespace IMAPI2FS
     {
         /// <summary>
         /// IFsiItem members are explicit implementations, so callers reach them only through an
-        /// IFsiItem reference.
+        /// IFsiItem or IFsiDirectoryItem reference.
         /// </summary>
         extern string IFsiItem.Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
@@ -74,7 +74,8 @@ namespace IMAPI2FS
         extern string IFsiItem.FullPath { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
 
         /// <summary>
-        /// Timestamps and the hidden flag are settable only through an IFsiItem reference.
+        /// Timestamps and the hidden flag are settable only through an IFsiItem or IFsiDirectoryItem
+        /// reference.
         /// </summary>
         extern System.DateTime IFsiItem.CreationTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
 
@@ -83,5 +84,17 @@ namespace IMAPI2FS
         extern System.DateTime IFsiItem.LastModifiedTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
 
         extern bool IFsiItem.IsHidden { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
+
+        extern string IFsiDirectoryItem.Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        extern string IFsiDirectoryItem.FullPath { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        extern System.DateTime IFsiDirectoryItem.CreationTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
+
+        extern System.DateTime IFsiDirectoryItem.LastAccessedTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
+
+        extern System.DateTime IFsiDirectoryItem.LastModifiedTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
+
+        extern bool IFsiDirectoryItem.IsHidden { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
     }
 }

@@ -13,7 +13,7 @@ namespace IMAPI2FS
     {
         /// <summary>
         /// IFsiItem members are explicit implementations, so callers reach them only through an
-        /// IFsiItem reference.
+        /// IFsiItem or IFsiFileItem reference.
         /// </summary>
         extern string IFsiItem.Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
@@ -35,7 +35,8 @@ namespace IMAPI2FS
         extern string IFsiItem.FullPath { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
 
         /// <summary>
-        /// Timestamps and the hidden flag are settable only through an IFsiItem reference.
+        /// Timestamps and the hidden flag are settable only through an IFsiItem or IFsiFileItem
+        /// reference.
         /// </summary>
         extern System.DateTime IFsiItem.CreationTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
 
@@ -44,5 +45,17 @@ namespace IMAPI2FS
         extern System.DateTime IFsiItem.LastModifiedTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
 
         extern bool IFsiItem.IsHidden { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
+
+        extern string IFsiFileItem.Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        extern string IFsiFileItem.FullPath { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        extern System.DateTime IFsiFileItem.CreationTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
+
+        extern System.DateTime IFsiFileItem.LastAccessedTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
+
+        extern System.DateTime IFsiFileItem.LastModifiedTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
+
+        extern bool IFsiFileItem.IsHidden { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][param: In] set; }
     }
 }

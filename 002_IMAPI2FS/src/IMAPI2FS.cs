@@ -53,12 +53,26 @@ namespace IMAPI2FS
     }
 
     /// <summary>
-    /// Only FileSystemName and FileSystemPath are redeclared with "new". They keep the DispIds 0x11
-    /// and 0x12 from IFsiItem, so late-bound calls through either interface reach the same member.
+    /// IFsiItem's members are redeclared with "new", first and in the same order, so that each keeps
+    /// its vtable slot. They keep IFsiItem's DispIds, so late-bound calls through either interface
+    /// reach the same member.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("2C941FDB-975B-59BE-A960-9A2A262853A5")]
     public interface IFsiFileItem : IFsiItem
     {
+        [DispId(11)]
+        new string Name { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(12)]
+        new string FullPath { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(13)]
+        new DateTime CreationTime { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(13), MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
+        [DispId(14)]
+        new DateTime LastAccessedTime { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(14), MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
+        [DispId(15)]
+        new DateTime LastModifiedTime { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(15), MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
+        [DispId(0x10)]
+        new bool IsHidden { [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
+
         /// <summary>
         /// This DispId must stay equal to IFsiItem.FileSystemName's DispId. Otherwise the two
         /// declarations would dispatch to different members.
@@ -79,6 +93,19 @@ namespace IMAPI2FS
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("2C941FDC-975B-59BE-A960-9A2A262853A5")]
     public interface IFsiDirectoryItem : IFsiItem, IEnumerable
     {
+        [DispId(11)]
+        new string Name { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(12)]
+        new string FullPath { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(13)]
+        new DateTime CreationTime { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(13), MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
+        [DispId(14)]
+        new DateTime LastAccessedTime { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(14), MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
+        [DispId(15)]
+        new DateTime LastModifiedTime { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(15), MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
+        [DispId(0x10)]
+        new bool IsHidden { [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
+
         /// <summary>
         /// Redeclared with the same DispIds as in IFsiItem, so dispatch through this interface
         /// keeps resolving to the shared members.
@@ -290,11 +317,44 @@ namespace IMAPI2FS
 
     /// <summary>
     /// DispId 0 makes ActiveDiscRecorder the default member for late-bound callers, which matches
-    /// DefaultMember.
+    /// DefaultMember. The methods come before the properties, in the vtable slots that
+    /// IMAPI2.IDiscRecorder2 gives them.
     /// </summary>
     [ComImport, Guid("27354133-7F64-5B0F-8F00-5D77AFBE261E"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), DefaultMember("ActiveDiscRecorder")]
     public interface IDiscRecorder2
     {
+        [DispId(0x100), MethodImpl(MethodImplOptions.InternalCall)]
+        void EjectMedia();
+
+        [DispId(0x101), MethodImpl(MethodImplOptions.InternalCall)]
+        void CloseTray();
+
+        /// <summary>
+        /// The name of the second parameter comes from the type library as it stands. With force
+        /// set, access is taken even when another owner holds it.
+        /// </summary>
+        [DispId(0x102), MethodImpl(MethodImplOptions.InternalCall)]
+        void AcquireExclusiveAccess([In] bool force, [In, MarshalAs(UnmanagedType.BStr)] string __MIDL_0015);
+
+        [DispId(0x103), MethodImpl(MethodImplOptions.InternalCall)]
+        void ReleaseExclusiveAccess();
+
+        /// <summary>
+        /// MCN stands for media change notification. Turning it off and back on should come in a
+        /// pair around exclusive work.
+        /// </summary>
+        [DispId(260), MethodImpl(MethodImplOptions.InternalCall)]
+        void DisableMcn();
+
+        [DispId(0x105), MethodImpl(MethodImplOptions.InternalCall)]
+        void EnableMcn();
+
+        /// <summary>
+        /// The recorder must be initialized with this call before its other members are used.
+        /// </summary>
+        [DispId(0x106), MethodImpl(MethodImplOptions.InternalCall)]
+        void InitializeDiscRecorder([In, MarshalAs(UnmanagedType.BStr)] string recorderUniqueId);
+
         [DispId(0)]
         string ActiveDiscRecorder { [DispId(0), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x201)]
@@ -327,38 +387,6 @@ namespace IMAPI2FS
         Array SupportedModePages { [DispId(0x20c), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x20d)]
         string ExclusiveAccessOwner { [DispId(0x20d), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
-
-        [DispId(0x100), MethodImpl(MethodImplOptions.InternalCall)]
-        void EjectMedia();
-
-        [DispId(0x101), MethodImpl(MethodImplOptions.InternalCall)]
-        void CloseTray();
-
-        /// <summary>
-        /// The name of the second parameter comes from the type library as it stands. With force
-        /// set, access is taken even when another owner holds it.
-        /// </summary>
-        [DispId(0x102), MethodImpl(MethodImplOptions.InternalCall)]
-        void AcquireExclusiveAccess([In] bool force, [In, MarshalAs(UnmanagedType.BStr)] string __MIDL_0015);
-
-        [DispId(0x103), MethodImpl(MethodImplOptions.InternalCall)]
-        void ReleaseExclusiveAccess();
-
-        /// <summary>
-        /// MCN stands for media change notification. Turning it off and back on should come in a
-        /// pair around exclusive work.
-        /// </summary>
-        [DispId(260), MethodImpl(MethodImplOptions.InternalCall)]
-        void DisableMcn();
-
-        [DispId(0x105), MethodImpl(MethodImplOptions.InternalCall)]
-        void EnableMcn();
-
-        /// <summary>
-        /// The recorder must be initialized with this call before its other members are used.
-        /// </summary>
-        [DispId(0x106), MethodImpl(MethodImplOptions.InternalCall)]
-        void InitializeDiscRecorder([In, MarshalAs(UnmanagedType.BStr)] string recorderUniqueId);
     }
 
     /// <summary>
