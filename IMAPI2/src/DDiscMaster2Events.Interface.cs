@@ -11,7 +11,7 @@ namespace IMAPI2;
 /// </summary>
 [Guid("27354131-7F64-5B0F-8F00-5D77AFBE261E")]
 [ComImport]
-[TypeLibType(4480)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible)]
 public interface DDiscMaster2Events
 {
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

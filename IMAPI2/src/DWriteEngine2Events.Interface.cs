@@ -10,7 +10,7 @@ namespace IMAPI2;
 /// </summary>
 [Guid("27354137-7F64-5B0F-8F00-5D77AFBE261E")]
 [ComImport]
-[TypeLibType(4480)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible)]
 public interface DWriteEngine2Events
 {
 	/// <summary>

@@ -10,7 +10,7 @@ namespace IMAPI2;
 /// </summary>
 [Guid("27354152-8F64-5B0F-8F00-5D77AFBE261E")]
 [ComImport]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 public interface IDiscFormat2
 {
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -6,7 +6,7 @@ namespace IMAPI2;
 
 [Guid("27354153-9F64-5B0F-8F00-5D77AFBE261E")]
 [ComImport]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 public interface IDiscFormat2Data : IDiscFormat2
 {
 	/// <summary>

@@ -9,7 +9,7 @@ namespace IMAPI2;
 /// arguments, so don't copy them across.
 /// </summary>
 [Guid("2735413D-7F64-5B0F-8F00-5D77AFBE261E")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IDiscFormat2DataEventArgs : IWriteEngine2EventArgs
 {

@@ -8,7 +8,7 @@ namespace IMAPI2;
 /// Format for erasing rewritable discs.
 /// </summary>
 [Guid("27354156-8F64-5B0F-8F00-5D77AFBE261E")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IDiscFormat2Erase : IDiscFormat2
 {

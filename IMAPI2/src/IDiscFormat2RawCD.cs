@@ -8,7 +8,7 @@ namespace IMAPI2;
 /// Raw CD writing. PrepareMedia comes before the write and ReleaseMedia after it.
 /// </summary>
 [Guid("27354155-8F64-5B0F-8F00-5D77AFBE261E")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IDiscFormat2RawCD : IDiscFormat2
 {

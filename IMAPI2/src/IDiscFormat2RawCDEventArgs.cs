@@ -8,7 +8,7 @@ namespace IMAPI2;
 /// Progress arguments for raw CD writes. There is no TotalTime here, unlike the data format.
 /// </summary>
 [Guid("27354143-7F64-5B0F-8F00-5D77AFBE261E")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IDiscFormat2RawCDEventArgs : IWriteEngine2EventArgs
 {

@@ -9,7 +9,7 @@ namespace IMAPI2;
 /// ReleaseMedia.
 /// </summary>
 [Guid("27354154-8F64-5B0F-8F00-5D77AFBE261E")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IDiscFormat2TrackAtOnce : IDiscFormat2
 {

@@ -8,7 +8,7 @@ namespace IMAPI2;
 /// Progress arguments for track-at-once writes. They add CurrentTrackNumber.
 /// </summary>
 [Guid("27354140-7F64-5B0F-8F00-5D77AFBE261E")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 [ComImport]
 public interface IDiscFormat2TrackAtOnceEventArgs : IWriteEngine2EventArgs
 {

@@ -9,7 +9,7 @@ namespace IMAPI2;
 /// A single recorder. InitializeDiscRecorder must run before the other calls.
 /// </summary>
 [Guid("27354133-7F64-5B0F-8F00-5D77AFBE261E")]
-[TypeLibType(4288)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 [DefaultMember("ActiveDiscRecorder")]
 [ComImport]
 public interface IDiscRecorder2

@@ -22,7 +22,7 @@ namespace IMAPI2 {
             "stomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(65)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         
         /// <summary>
@@ -120,7 +120,7 @@ namespace IMAPI2 {
         /// this command.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SendCommandNoData([System.Runtime.InteropServices.In()] ref byte Cdb, [System.Runtime.InteropServices.In()] uint CdbSize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=(int)(18))] byte[] SenseBuffer, [System.Runtime.InteropServices.In()] uint Timeout);
+        public virtual extern void SendCommandNoData([System.Runtime.InteropServices.In()] ref byte Cdb, [System.Runtime.InteropServices.In()] uint CdbSize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=18)] byte[] SenseBuffer, [System.Runtime.InteropServices.In()] uint Timeout);
         
         /// <summary>
         /// Buffer follows the same convention as Cdb: pass the first element of a byte array, with
@@ -128,14 +128,14 @@ namespace IMAPI2 {
         /// returns.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SendCommandSendDataToDevice([System.Runtime.InteropServices.In()] ref byte Cdb, [System.Runtime.InteropServices.In()] uint CdbSize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=(int)(18))] byte[] SenseBuffer, [System.Runtime.InteropServices.In()] uint Timeout, [System.Runtime.InteropServices.In()] ref byte Buffer, [System.Runtime.InteropServices.In()] uint BufferSize);
+        public virtual extern void SendCommandSendDataToDevice([System.Runtime.InteropServices.In()] ref byte Cdb, [System.Runtime.InteropServices.In()] uint CdbSize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=18)] byte[] SenseBuffer, [System.Runtime.InteropServices.In()] uint Timeout, [System.Runtime.InteropServices.In()] ref byte Buffer, [System.Runtime.InteropServices.In()] uint BufferSize);
         
         /// <summary>
         /// BufferFetched reports how many bytes the device actually returned. This can be fewer
         /// than BufferSize, so read only that many.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SendCommandGetDataFromDevice([System.Runtime.InteropServices.In()] ref byte Cdb, [System.Runtime.InteropServices.In()] uint CdbSize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=(int)(18))] byte[] SenseBuffer, [System.Runtime.InteropServices.In()] uint Timeout, out byte Buffer, [System.Runtime.InteropServices.In()] uint BufferSize, out uint BufferFetched);
+        public virtual extern void SendCommandGetDataFromDevice([System.Runtime.InteropServices.In()] ref byte Cdb, [System.Runtime.InteropServices.In()] uint CdbSize, [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=18)] byte[] SenseBuffer, [System.Runtime.InteropServices.In()] uint Timeout, out byte Buffer, [System.Runtime.InteropServices.In()] uint BufferSize, out uint BufferFetched);
         
         /// <summary>
         /// format, address, layer and agid fill the matching fields of a device read-structure

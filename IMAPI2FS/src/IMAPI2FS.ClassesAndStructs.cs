@@ -68,7 +68,7 @@ namespace IMAPI2FS {
     [ComSourceInterfaces("IMAPI2FS.DFileSystemImageEvents\0\0")]
     [DefaultMember("Root")]
     [Guid("2C941FC5-975B-59BE-A960-9A2A262853A5")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class MsftFileSystemImageClass : IFileSystemImage, MsftFileSystemImage, DFileSystemImageEvents_Event, IConnectionPointContainer {
         
@@ -170,7 +170,7 @@ namespace IMAPI2FS {
         /// TypeLibFunc 65 together with DispId -4 marks this as the hidden enumerator member that
         /// COM uses for foreach-style walking of the collection.
         /// </summary>
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
