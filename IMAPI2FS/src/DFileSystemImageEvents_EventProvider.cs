@@ -44,7 +44,7 @@ namespace IMAPI2FS
 				165
 			});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (ComTypes.IConnectionPoint)connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -56,10 +56,9 @@ namespace IMAPI2FS
         {
             add
             {
-                object obj;
                 // Locking on this instance serialises add and remove, which keeps the sink list
                 // and the connection point consistent.
-                Monitor.Enter(obj = this);
+                Monitor.Enter(this);
                 try
                 {
                     // The connection point is null before the first subscription and after the
@@ -68,24 +67,23 @@ namespace IMAPI2FS
                     {
                         this.Init();
                     }
-                    DFileSystemImageEvents_SinkHelper dFileSystemImageEvents_SinkHelper = new DFileSystemImageEvents_SinkHelper();
+                    DFileSystemImageEvents_SinkHelper sinkHelper = new DFileSystemImageEvents_SinkHelper();
                     int cookie = 0;
                     // Advise comes first because the cookie it returns is the only way to Unadvise
                     // this sink later.
-                    this.m_ConnectionPoint.Advise(dFileSystemImageEvents_SinkHelper, out cookie);
-                    dFileSystemImageEvents_SinkHelper.m_dwCookie = cookie;
-                    dFileSystemImageEvents_SinkHelper.m_UpdateDelegate = (DFileSystemImageEvents_UpdateEventHandler)Delegate.Combine(dFileSystemImageEvents_SinkHelper.m_UpdateDelegate, value);
-                    this.m_aEventSinkHelpers.Add(dFileSystemImageEvents_SinkHelper);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_UpdateDelegate = value;
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
-                    Monitor.Exit(obj);
+                    Monitor.Exit(this);
                 }
             }
             remove
             {
-                object obj;
-                Monitor.Enter(obj = this);
+                Monitor.Enter(this);
                 try
                 {
                     // The list is null when nothing is subscribed. A remove then does nothing.
@@ -94,13 +92,13 @@ namespace IMAPI2FS
                         int count = this.m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            DFileSystemImageEvents_SinkHelper dFileSystemImageEvents_SinkHelper = (DFileSystemImageEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                            DFileSystemImageEvents_SinkHelper sinkHelper = (DFileSystemImageEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                             // Sinks are matched by delegate equality, and each call removes only
                             // the first match.
-                            if (dFileSystemImageEvents_SinkHelper.m_UpdateDelegate != null && dFileSystemImageEvents_SinkHelper.m_UpdateDelegate.Equals(value))
+                            if (sinkHelper.m_UpdateDelegate != null && sinkHelper.m_UpdateDelegate.Equals(value))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
-                                this.m_ConnectionPoint.Unadvise(dFileSystemImageEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // count was read before RemoveAt, so 1 means the list is now
                                 // empty. The connection point is released and the state reset so
                                 // the next add calls Init again.
@@ -109,7 +107,6 @@ namespace IMAPI2FS
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
-                                    break;
                                 }
                                 break;
                             }
@@ -118,7 +115,7 @@ namespace IMAPI2FS
                 }
                 finally
                 {
-                    Monitor.Exit(obj);
+                    Monitor.Exit(this);
                 }
             }
         }
