@@ -45,7 +45,6 @@ internal sealed partial class DDiscFormat2DataEvents_EventProvider : DDiscFormat
 	private void Init()
 	{
 		ComTypes.IConnectionPoint connectionPoint = null;
-		Guid iid = default(Guid);
 		byte[] iidBytes = new byte[16];
 		iidBytes[0] = 60;
 		iidBytes[1] = 65;
@@ -62,7 +61,7 @@ internal sealed partial class DDiscFormat2DataEvents_EventProvider : DDiscFormat
 		iidBytes[13] = 190;
 		iidBytes[14] = 38;
 		iidBytes[15] = 30;
-		iid = new Guid(iidBytes);
+		Guid iid = new Guid(iidBytes);
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
 		m_ConnectionPoint = connectionPoint;
 		m_aEventSinkHelpers = new ArrayList();

@@ -49,7 +49,6 @@ internal sealed partial class DDiscFormat2EraseEvents_EventProvider : DDiscForma
 	private void Init()
 	{
 		ComTypes.IConnectionPoint connectionPoint = null;
-		Guid iid = default(Guid);
 		byte[] iidBytes = new byte[16];
 		iidBytes[0] = 58;
 		iidBytes[1] = 65;
@@ -66,7 +65,7 @@ internal sealed partial class DDiscFormat2EraseEvents_EventProvider : DDiscForma
 		iidBytes[13] = 190;
 		iidBytes[14] = 38;
 		iidBytes[15] = 30;
-		iid = new Guid(iidBytes);
+		Guid iid = new Guid(iidBytes);
 		// If FindConnectionPoint fails it throws, leaving the connection point null, so the next
 		// add calls Init again.
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);

@@ -48,7 +48,6 @@ internal sealed partial class DDiscFormat2TrackAtOnceEvents_EventProvider : DDis
 	private void Init()
 	{
 		ComTypes.IConnectionPoint connectionPoint = null;
-		Guid iid = default(Guid);
 		byte[] iidBytes = new byte[16];
 		iidBytes[0] = 63;
 		iidBytes[1] = 65;
@@ -65,7 +64,7 @@ internal sealed partial class DDiscFormat2TrackAtOnceEvents_EventProvider : DDis
 		iidBytes[13] = 190;
 		iidBytes[14] = 38;
 		iidBytes[15] = 30;
-		iid = new Guid(iidBytes);
+		Guid iid = new Guid(iidBytes);
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
 		m_ConnectionPoint = connectionPoint;
 		m_aEventSinkHelpers = new ArrayList();

@@ -58,7 +58,6 @@ internal sealed partial class DDiscMaster2Events_EventProvider : DDiscMaster2Eve
 	private void Init()
 	{
 		ComTypes.IConnectionPoint connectionPoint = null;
-		Guid iid = default(Guid);
 		byte[] iidBytes = new byte[16];
 		iidBytes[0] = 49;
 		iidBytes[1] = 65;
@@ -75,7 +74,7 @@ internal sealed partial class DDiscMaster2Events_EventProvider : DDiscMaster2Eve
 		iidBytes[13] = 190;
 		iidBytes[14] = 38;
 		iidBytes[15] = 30;
-		iid = new Guid(iidBytes);
+		Guid iid = new Guid(iidBytes);
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
 		m_ConnectionPoint = connectionPoint;
 		m_aEventSinkHelpers = new ArrayList();

@@ -52,7 +52,6 @@ internal sealed partial class DWriteEngine2Events_EventProvider : DWriteEngine2E
 	private void Init()
 	{
 		ComTypes.IConnectionPoint connectionPoint = null;
-		Guid iid = default(Guid);
 		// These bytes form the interface id whose connection point is looked up. Changing any byte
 		// looks up a different connection point.
 		byte[] iidBytes = new byte[16];
@@ -71,7 +70,7 @@ internal sealed partial class DWriteEngine2Events_EventProvider : DWriteEngine2E
 		iidBytes[13] = 190;
 		iidBytes[14] = 38;
 		iidBytes[15] = 30;
-		iid = new Guid(iidBytes);
+		Guid iid = new Guid(iidBytes);
 		m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
 		m_ConnectionPoint = connectionPoint;
 		m_aEventSinkHelpers = new ArrayList();
