@@ -82,7 +82,7 @@ public interface IDiscFormat2DataEventArgs : IWriteEngine2EventArgs
 	/// The time values are elapsed, remaining and total for the write.
 	/// </summary>
 	[DispId(768)]
-	new int ElapsedTime
+	int ElapsedTime
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(768)]
@@ -90,7 +90,7 @@ public interface IDiscFormat2DataEventArgs : IWriteEngine2EventArgs
 	}
 
 	[DispId(769)]
-	new int RemainingTime
+	int RemainingTime
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(769)]
@@ -98,7 +98,7 @@ public interface IDiscFormat2DataEventArgs : IWriteEngine2EventArgs
 	}
 
 	[DispId(770)]
-	new int TotalTime
+	int TotalTime
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(770)]
@@ -110,7 +110,7 @@ public interface IDiscFormat2DataEventArgs : IWriteEngine2EventArgs
 	/// </summary>
 	[DispId(771)]
 	[ComAliasName("IMAPI2.IMAPI_FORMAT2_DATA_WRITE_ACTION")]
-	new IMAPI_FORMAT2_DATA_WRITE_ACTION CurrentAction
+	IMAPI_FORMAT2_DATA_WRITE_ACTION CurrentAction
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(771)]

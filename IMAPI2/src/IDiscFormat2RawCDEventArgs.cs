@@ -76,7 +76,7 @@ public interface IDiscFormat2RawCDEventArgs : IWriteEngine2EventArgs
 	/// </summary>
 	[DispId(769)]
 	[ComAliasName("IMAPI2.IMAPI_FORMAT2_RAW_CD_WRITE_ACTION")]
-	new IMAPI_FORMAT2_RAW_CD_WRITE_ACTION CurrentAction
+	IMAPI_FORMAT2_RAW_CD_WRITE_ACTION CurrentAction
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(769)]
@@ -88,7 +88,7 @@ public interface IDiscFormat2RawCDEventArgs : IWriteEngine2EventArgs
 	/// Elapsed and remaining time take DispIds 770 and 771, one higher than in the data arguments.
 	/// </summary>
 	[DispId(770)]
-	new int ElapsedTime
+	int ElapsedTime
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(770)]
@@ -96,7 +96,7 @@ public interface IDiscFormat2RawCDEventArgs : IWriteEngine2EventArgs
 	}
 
 	[DispId(771)]
-	new int RemainingTime
+	int RemainingTime
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(771)]

@@ -84,7 +84,7 @@ public interface IDiscFormat2TrackAtOnceEventArgs : IWriteEngine2EventArgs
 	/// </summary>
 	[DispId(769)]
 	[ComAliasName("IMAPI2.IMAPI_FORMAT2_TAO_WRITE_ACTION")]
-	new IMAPI_FORMAT2_TAO_WRITE_ACTION CurrentAction
+	IMAPI_FORMAT2_TAO_WRITE_ACTION CurrentAction
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(769)]
@@ -93,7 +93,7 @@ public interface IDiscFormat2TrackAtOnceEventArgs : IWriteEngine2EventArgs
 	}
 
 	[DispId(770)]
-	new int ElapsedTime
+	int ElapsedTime
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(770)]
@@ -101,7 +101,7 @@ public interface IDiscFormat2TrackAtOnceEventArgs : IWriteEngine2EventArgs
 	}
 
 	[DispId(771)]
-	new int RemainingTime
+	int RemainingTime
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(771)]
