@@ -47,13 +47,15 @@ namespace Interop.Tests
         }
 
         /// <summary>
-        /// A COM method is called through its vtable slot, so two declarations of one interface id,
-        /// or a member a derived interface redeclares, must give it the same slot.
+        /// A COM method of a vtable-bound interface is called through its slot, so two declarations
+        /// of one interface id, or a member a derived interface redeclares, must give it the same
+        /// slot. Interfaces bound to IDispatch are called by DispId and have no slots.
         /// </summary>
         [Fact]
         public void EveryComMethodHasTheSameVtableSlotWhereverItIsDeclared()
         {
-            var interfaces = Assemblies().SelectMany(a => ((Assembly)a[0]).GetTypes()).Where(t => t.IsInterface && t.IsImport).ToList();
+            var interfaces = Assemblies().SelectMany(a => ((Assembly)a[0]).GetTypes())
+                .Where(t => t.IsInterface && t.IsImport && t.GetCustomAttribute<InterfaceTypeAttribute>()?.Value != ComInterfaceType.InterfaceIsIDispatch).ToList();
             var moved = from a in interfaces
                         from b in interfaces
                         where a != b && (a.GUID == b.GUID || b.IsAssignableFrom(a))

@@ -6,7 +6,7 @@ namespace IMAPI2;
 
 /// <summary>
 /// Base of all the format interfaces. Derived interfaces redeclare these members with the same
-/// DispIds so that their vtables line up.
+/// DispIds, by which they are called.
 /// </summary>
 [Guid("27354152-8F64-5B0F-8F00-5D77AFBE261E")]
 [ComImport]

@@ -7,11 +7,12 @@ namespace IMAPI2;
 [Guid("27354153-9F64-5B0F-8F00-5D77AFBE261E")]
 [ComImport]
 [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface IDiscFormat2Data : IDiscFormat2
 {
 	/// <summary>
-	/// This redeclares the base member. A derived interop interface must list inherited members
-	/// first, in the same order.
+	/// This redeclares the base member with its DispId. The format interfaces are called through
+	/// IDispatch, by DispId, since they declare only some of their native members.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	[DispId(2048)]

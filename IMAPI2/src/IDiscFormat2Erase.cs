@@ -9,6 +9,7 @@ namespace IMAPI2;
 /// </summary>
 [Guid("27354156-8F64-5B0F-8F00-5D77AFBE261E")]
 [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [ComImport]
 public interface IDiscFormat2Erase : IDiscFormat2
 {

@@ -90,7 +90,7 @@ namespace IMAPI2FS
     /// This interface joins IFsiItem with IEnumerable so that a directory's children can be walked
     /// with foreach.
     /// </summary>
-    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("2C941FDC-975B-59BE-A960-9A2A262853A5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("2C941FDC-975B-59BE-A960-9A2A262853A5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IFsiDirectoryItem : IFsiItem, IEnumerable
     {
         [DispId(11)]
@@ -220,7 +220,7 @@ namespace IMAPI2FS
     /// The GetEnumerator below uses the same DISPID_NEWENUM and marshaler arrangement as
     /// IFsiDirectoryItem, so progress items can be walked with foreach.
     /// </summary>
-    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("2C941FD7-975B-59BE-A960-9A2A262853A5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), Guid("2C941FD7-975B-59BE-A960-9A2A262853A5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IProgressItems : IEnumerable
     {
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
@@ -241,7 +241,7 @@ namespace IMAPI2FS
         ProgressItem ProgressItemFromDescription([In, MarshalAs(UnmanagedType.BStr)] string Description);
     }
 
-    [ComImport, Guid("2C941FE1-975B-59BE-A960-9A2A262853A5"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), DefaultMember("Root")]
+    [ComImport, Guid("2C941FE1-975B-59BE-A960-9A2A262853A5"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), DefaultMember("Root"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IFileSystemImage
     {
         /// <summary>
