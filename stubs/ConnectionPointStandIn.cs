@@ -1,10 +1,11 @@
 // Stand-in for the COM object's side of events, the part that Windows' IMAPI2 service plays: one
 // connection point container with its connection point. It is not COM and rebuilds nothing of the
 // service; tests hand it to an event provider as the runtime hands the COM object, and raise events
-// through it as the service does.
+// through it as the service does, by DispId.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using ComTypes = System.Runtime.InteropServices.ComTypes;
 
@@ -14,6 +15,9 @@ namespace Stubs
     {
         // CONNECT_E_NOCONNECTION, what a connection point answers to a cookie it does not hold.
         private const int NoConnection = unchecked((int)0x80040200);
+
+        // DISP_E_MEMBERNOTFOUND, what IDispatch::Invoke answers to a DispId that no method has.
+        private const int MemberNotFound = unchecked((int)0x80020003);
 
         private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
 
@@ -50,14 +54,17 @@ namespace Stubs
         }
 
         /// <summary>
-        /// Calls every advised sink through the event interface TSink, as the service does when it
-        /// raises an event.
+        /// Calls every advised sink as the service raises an event: through the event interface
+        /// that was asked for, on the method that carries dispId, as IDispatch::Invoke finds it.
         /// </summary>
-        public void Raise<TSink>(Action<TSink> call)
+        public void Raise(int dispId, params object[] args)
         {
             foreach (object sink in sinks.Values.ToList())
             {
-                call((TSink)sink);
+                Type events = sink.GetType().GetInterfaces().Single(i => i.GUID == RequestedInterfaces.Last());
+                MethodInfo method = events.GetMethods().SingleOrDefault(m => m.GetCustomAttribute<DispIdAttribute>()?.Value == dispId)
+                    ?? throw new COMException("No method of the event interface has this DispId.", MemberNotFound);
+                method.Invoke(sink, args);
             }
         }
 

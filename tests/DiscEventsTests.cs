@@ -35,8 +35,8 @@ namespace Interop.Tests
             events.NotifyDeviceAdded += (o, id) => added = id;
             events.NotifyDeviceRemoved += (o, id) => removed = id;
 
-            standIn.Raise<DDiscMaster2Events>(sink => sink.NotifyDeviceAdded(source, "drive-a"));
-            standIn.Raise<DDiscMaster2Events>(sink => sink.NotifyDeviceRemoved(source, "drive-b"));
+            standIn.Raise(0x100, source, "drive-a");
+            standIn.Raise(0x101, source, "drive-b");
 
             Assert.Equal("drive-a", added);
             Assert.Equal("drive-b", removed);
@@ -52,14 +52,14 @@ namespace Interop.Tests
             events.NotifyDeviceAdded += onAdded;
             events.NotifyDeviceRemoved += (o, id) => removed++;
 
-            standIn.Raise<DDiscMaster2Events>(sink => sink.NotifyDeviceAdded(source, "a"));
+            standIn.Raise(0x100, source, "a");
             Assert.Equal((1, 0), (added, removed));
-            standIn.Raise<DDiscMaster2Events>(sink => sink.NotifyDeviceRemoved(source, "a"));
+            standIn.Raise(0x101, source, "a");
             Assert.Equal((1, 1), (added, removed));
 
             events.NotifyDeviceAdded -= onAdded;
-            standIn.Raise<DDiscMaster2Events>(sink => sink.NotifyDeviceAdded(source, "b"));
-            standIn.Raise<DDiscMaster2Events>(sink => sink.NotifyDeviceRemoved(source, "b"));
+            standIn.Raise(0x100, source, "b");
+            standIn.Raise(0x101, source, "b");
 
             Assert.Equal((1, 2), (added, removed));
             Assert.Equal(new[] { 2 }, standIn.Cookies);
@@ -71,7 +71,7 @@ namespace Interop.Tests
         {
             EventProviders.Create<DDiscFormat2DataEvents_Event>(standIn).Update += Seen;
 
-            standIn.Raise<DDiscFormat2DataEvents>(sink => sink.Update(source, progress));
+            standIn.Raise(0x200, source, progress);
 
             AssertProgressSeen<DDiscFormat2DataEvents>();
         }
@@ -84,7 +84,7 @@ namespace Interop.Tests
             int elapsed = 0, estimated = 0;
             events.Update += (o, e, t) => { seen = o; elapsed = e; estimated = t; };
 
-            standIn.Raise<DDiscFormat2EraseEvents>(sink => sink.Update(source, 25, 90));
+            standIn.Raise(0x200, source, 25, 90);
 
             Assert.Same(source, seen);
             Assert.Equal((25, 90), (elapsed, estimated));
@@ -96,7 +96,7 @@ namespace Interop.Tests
         {
             EventProviders.Create<DDiscFormat2RawCDEvents_Event>(standIn).Update += Seen;
 
-            standIn.Raise<DDiscFormat2RawCDEvents>(sink => sink.Update(source, progress));
+            standIn.Raise(0x200, source, progress);
 
             AssertProgressSeen<DDiscFormat2RawCDEvents>();
         }
@@ -106,7 +106,7 @@ namespace Interop.Tests
         {
             EventProviders.Create<DDiscFormat2TrackAtOnceEvents_Event>(standIn).Update += Seen;
 
-            standIn.Raise<DDiscFormat2TrackAtOnceEvents>(sink => sink.Update(source, progress));
+            standIn.Raise(0x200, source, progress);
 
             AssertProgressSeen<DDiscFormat2TrackAtOnceEvents>();
         }
@@ -116,7 +116,7 @@ namespace Interop.Tests
         {
             EventProviders.Create<DWriteEngine2Events_Event>(standIn).Update += Seen;
 
-            standIn.Raise<DWriteEngine2Events>(sink => sink.Update(source, progress));
+            standIn.Raise(0x100, source, progress);
 
             AssertProgressSeen<DWriteEngine2Events>();
         }

@@ -11,7 +11,7 @@ namespace Interop.Tests
 
         private void RaiseUpdate(object image, string currentFile, int copiedSectors, int totalSectors)
         {
-            standIn.Raise<DFileSystemImageEvents>(sink => sink.Update(image, currentFile, copiedSectors, totalSectors));
+            standIn.Raise(0x100, image, currentFile, copiedSectors, totalSectors);
         }
 
         [Fact]

@@ -157,6 +157,7 @@ internal sealed partial class DDiscFormat2EraseEvents_EventProvider : DDiscForma
 public interface DDiscFormat2EraseEvents
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(0x200)]
 	void Update([In][MarshalAs(UnmanagedType.IDispatch)] object @object, [In] int elapsedSeconds, [In] int estimatedTotalSeconds);
 }
 

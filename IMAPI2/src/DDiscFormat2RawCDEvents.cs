@@ -157,6 +157,7 @@ internal sealed partial class DDiscFormat2RawCDEvents_EventProvider : DDiscForma
 public interface DDiscFormat2RawCDEvents
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(0x200)]
 	void Update([In][MarshalAs(UnmanagedType.IDispatch)] object @object, [In][MarshalAs(UnmanagedType.IDispatch)] object progress);
 }
 

@@ -160,6 +160,7 @@ internal sealed partial class DDiscFormat2TrackAtOnceEvents_EventProvider : DDis
 public interface DDiscFormat2TrackAtOnceEvents
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(0x200)]
 	void Update([In][MarshalAs(UnmanagedType.IDispatch)] object @object, [In][MarshalAs(UnmanagedType.IDispatch)] object progress);
 }
 

@@ -18,5 +18,6 @@ public interface DWriteEngine2Events
 	/// the format in use.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	[DispId(0x100)]
 	void Update([In][MarshalAs(UnmanagedType.IDispatch)] object @object, [In][MarshalAs(UnmanagedType.IDispatch)] object progress);
 }
