@@ -65,5 +65,26 @@ namespace Interop.Tests
                         select a.FullName + "." + inA.Name + " ~ " + b.FullName;
             Assert.Empty(moved);
         }
+
+        /// <summary>
+        /// The members that hand on a part, where their interface stays vtable-bound, in the slots
+        /// where Windows' service has them.
+        /// </summary>
+        [Fact]
+        public void TheMembersThatHandOnAPartHoldTheirNativeSlots()
+        {
+            var native = new Dictionary<MethodInfo, int>
+            {
+                [typeof(IMAPI2.IWriteEngine2).GetProperty("Recorder").SetMethod] = 9,
+                [typeof(IMAPI2.IWriteEngine2).GetProperty("Recorder").GetMethod] = 10,
+                [typeof(IMAPI2FS.FileSystemImageResult).GetProperty("ImageStream").GetMethod] = 7,
+                [typeof(IMAPI2FS.FileSystemImageResult).GetProperty("ProgressItems").GetMethod] = 8,
+                [typeof(IMAPI2FS.ProgressItem).GetProperty("Description").GetMethod] = 7,
+                [typeof(IMAPI2FS.ProgressItem).GetProperty("FirstBlock").GetMethod] = 8,
+                [typeof(IMAPI2FS.ProgressItem).GetProperty("LastBlock").GetMethod] = 9,
+                [typeof(IMAPI2FS.ProgressItem).GetProperty("BlockCount").GetMethod] = 10,
+            };
+            Assert.Equal(native.Values, native.Keys.Select(Marshal.GetComSlotForMethodInfo));
+        }
     }
 }

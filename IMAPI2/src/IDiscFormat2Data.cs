@@ -23,6 +23,41 @@ public interface IDiscFormat2Data : IDiscFormat2
 	new bool IsCurrentMediaSupported([In][MarshalAs(UnmanagedType.Interface)] MsftDiscRecorder2 Recorder);
 
 	/// <summary>
+	/// The recorder that this format uses, and only it: set it and ClientName before Write.
+	/// </summary>
+	[DispId(256)]
+	IDiscRecorder2 Recorder
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(256)]
+		[param: In]
+		[param: MarshalAs(UnmanagedType.Interface)]
+		set;
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(256)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get;
+	}
+
+	/// <summary>
+	/// The name under which Write takes the recorder's exclusive access. It may not be null or
+	/// empty.
+	/// </summary>
+	[DispId(272)]
+	string ClientName
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(272)]
+		[param: In]
+		[param: MarshalAs(UnmanagedType.BStr)]
+		set;
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(272)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		get;
+	}
+
+	/// <summary>
 	/// Data is pulled from the IStream during the write. Progress arrives through
 	/// DWriteEngine2Events.Update.
 	/// </summary>

@@ -22,6 +22,41 @@ public interface IDiscFormat2TrackAtOnce : IDiscFormat2
 	[DispId(2049)]
 	new bool IsCurrentMediaSupported([In][MarshalAs(UnmanagedType.Interface)] MsftDiscRecorder2 Recorder);
 
+	/// <summary>
+	/// The recorder that this format uses, and only it: set it and ClientName before PrepareMedia.
+	/// </summary>
+	[DispId(256)]
+	IDiscRecorder2 Recorder
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(256)]
+		[param: In]
+		[param: MarshalAs(UnmanagedType.Interface)]
+		set;
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(256)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		get;
+	}
+
+	/// <summary>
+	/// The name under which PrepareMedia takes the recorder's exclusive access. It may not be null or
+	/// empty.
+	/// </summary>
+	[DispId(270)]
+	string ClientName
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(270)]
+		[param: In]
+		[param: MarshalAs(UnmanagedType.BStr)]
+		set;
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[DispId(270)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		get;
+	}
+
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	[DispId(512)]
 	void PrepareMedia();

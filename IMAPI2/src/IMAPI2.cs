@@ -29,6 +29,30 @@ namespace IMAPI2 {
         [DispId(0x801)]
         public virtual extern bool IsCurrentMediaSupported([MarshalAs(UnmanagedType.Interface), In()] MsftDiscRecorder2 Recorder);
         
+        [DispId(0x100)]
+        public virtual extern IDiscRecorder2 Recorder {
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface), In()]
+            set;
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(0x110)]
+        public virtual extern string ClientName {
+            [DispId(0x110)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr), In()]
+            set;
+            [DispId(0x110)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x200)]
         public virtual extern void Write([MarshalAs(UnmanagedType.Interface), In()] IStream data);
@@ -73,6 +97,30 @@ namespace IMAPI2 {
         [DispId(0x801)]
         public virtual extern bool IsCurrentMediaSupported([MarshalAs(UnmanagedType.Interface), In()] MsftDiscRecorder2 Recorder);
         
+        [DispId(0x100)]
+        public virtual extern IDiscRecorder2 Recorder {
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface), In()]
+            set;
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(0x103)]
+        public virtual extern string ClientName {
+            [DispId(0x103)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr), In()]
+            set;
+            [DispId(0x103)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x201)]
         public virtual extern void EraseMedia();
@@ -100,6 +148,30 @@ namespace IMAPI2 {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x801)]
         public virtual extern bool IsCurrentMediaSupported([MarshalAs(UnmanagedType.Interface), In()] MsftDiscRecorder2 Recorder);
+        
+        [DispId(0x100)]
+        public virtual extern IDiscRecorder2 Recorder {
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface), In()]
+            set;
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(0x10A)]
+        public virtual extern string ClientName {
+            [DispId(0x10A)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr), In()]
+            set;
+            [DispId(0x10A)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
         /// <summary>
         /// PrepareMedia must run before WriteMedia or WriteMedia2, and ReleaseMedia after them, so
@@ -157,6 +229,30 @@ namespace IMAPI2 {
         [DispId(0x801)]
         public virtual extern bool IsCurrentMediaSupported([MarshalAs(UnmanagedType.Interface), In()] MsftDiscRecorder2 Recorder);
         
+        [DispId(0x100)]
+        public virtual extern IDiscRecorder2 Recorder {
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface), In()]
+            set;
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(0x10E)]
+        public virtual extern string ClientName {
+            [DispId(0x10E)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr), In()]
+            set;
+            [DispId(0x10E)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
         /// <summary>
         /// PrepareMedia must run before any AddAudioTrack call, and ReleaseMedia after the last
         /// one, so every track lands in the same session.
@@ -195,6 +291,46 @@ namespace IMAPI2 {
     }
 
     /// <summary>
+    /// The write engine: writes sections of a stream to the recorder handed to it and raises Update
+    /// as it goes.
+    /// </summary>
+    [Guid("2735412C-7F64-5B0F-8F00-5D77AFBE261E")]
+    [ComSourceInterfaces("IMAPI2.DWriteEngine2Events\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComImport()]
+    public class MsftWriteEngine2Class : IWriteEngine2, MsftWriteEngine2, DWriteEngine2Events_Event, IConnectionPointContainer {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x200)]
+        public virtual extern void WriteSection([MarshalAs(UnmanagedType.Interface), In()] IStream data, [In()] int startingBlockAddress, [In()] int numberOfBlocks);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x201)]
+        public virtual extern void CancelWrite();
+        
+        [DispId(0x100)]
+        public virtual extern IDiscRecorder2Ex Recorder {
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Interface), In()]
+            set;
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void EnumConnectionPoints([MarshalAs(UnmanagedType.Interface)] out IEnumConnectionPoints ppEnum);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FindConnectionPoint([In()] ref Guid riid, [MarshalAs(UnmanagedType.Interface)] out IConnectionPoint ppCP);
+        
+        public virtual extern event DWriteEngine2Events_UpdateEventHandler Update;
+    }
+
+    /// <summary>
     /// FDual plus FDispatchable lets this interface be called through both its vtable and
     /// IDispatch, so its dispatch IDs must match the native type library.
     /// </summary>
@@ -213,6 +349,22 @@ namespace IMAPI2 {
         [DispId(0x201)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CancelWrite();
+        
+        /// <summary>
+        /// The recorder that WriteSection writes to. Its put comes before its get, as in the native
+        /// slots 9 and 10.
+        /// </summary>
+        [DispId(0x100)]
+        IDiscRecorder2Ex Recorder {
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.Interface)]
+            set;
+            [DispId(0x100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
     
     /// <summary>

@@ -72,6 +72,27 @@ namespace IMAPI2FS {
     [ComImport()]
     public class MsftFileSystemImageClass : IFileSystemImage, MsftFileSystemImage, DFileSystemImageEvents_Event, IConnectionPointContainer {
         
+        [DispId(0)]
+        public virtual extern FsiDirectoryItem Root {
+            [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [DispId(0)]
+            [MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(6)]
+        public virtual extern BootOptions BootImageOptions {
+            [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [DispId(6)]
+            [MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: In()]
+            [param: MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [DispId(6)]
+            [MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         /// <summary>
         /// DispId values must stay as they are, because late-bound callers find the members by
         /// these numbers.
@@ -190,6 +211,14 @@ namespace IMAPI2FS {
         [DispId(3)]
         [MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern ProgressItem ProgressItemFromDescription([In()] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Description);
+        
+        [DispId(4)]
+        public virtual extern EnumProgressItems EnumProgressItems {
+            [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [DispId(4)]
+            [MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
     }
     
     /// <summary>

@@ -124,6 +124,8 @@ namespace IMAPI2FS
         [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
+        [DispId(2)]
+        EnumFsiItems EnumFsiItems { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// Paths are passed as BSTRs, and the service interprets them within the image rather than
         /// the local disk.
@@ -239,11 +241,26 @@ namespace IMAPI2FS
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ProgressItem ProgressItemFromDescription([In, MarshalAs(UnmanagedType.BStr)] string Description);
+
+        [DispId(4)]
+        EnumProgressItems EnumProgressItems { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport, Guid("2C941FE1-975B-59BE-A960-9A2A262853A5"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), DefaultMember("Root"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IFileSystemImage
     {
+        /// <summary>
+        /// The image's root directory: the tree that files and directories are added to.
+        /// </summary>
+        [DispId(0)]
+        FsiDirectoryItem Root { [DispId(0), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        /// <summary>
+        /// The boot options that make the image bootable. Set them before CreateResultImage.
+        /// </summary>
+        [DispId(6)]
+        BootOptions BootImageOptions { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall)][param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
         /// <summary>
         /// Takes its limit from the recorder passed in, so the recorder must already be
         /// initialized.
